@@ -763,9 +763,13 @@ namespace PEAS
 
         }
 
-        private void openFileDialog1_FileOk(object sender, System.ComponentModel.CancelEventArgs e)
+        /// <summary>
+        /// Runs only after the user confirms a file in the open dialog, and opens it with the
+        /// program Windows associates with its extension, as "New" does for the file it creates.
+        /// </summary>
+        private void openFileDialog1_FileOk_1(object sender, System.ComponentModel.CancelEventArgs e)
         {
-
+            Process.Start(openFileDialog1.FileName);
         }
 
         private void ELRILORWebsite_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
@@ -778,9 +782,12 @@ namespace PEAS
 
         }
 
-        private void pEASMANUALToolStripMenuItem_Click(object sender, EventArgs e)
+        /// <summary>
+        /// The manual is a plain-text file that the build copies beside PEAS.exe.
+        /// </summary>
+        private void pEASMANUALToolStripMenuItem_Click_1(object sender, EventArgs e)
         {
-
+            Process.Start(System.IO.Path.Combine(Application.StartupPath, "PEAS_Manual.txt"));
         }
 
         private void exitToolStripMenuItem_Click(object sender, EventArgs e)
@@ -967,6 +974,22 @@ namespace PEAS
                 "\nlogo to display this meaning. Finally, PEAS focus on SNP data " +
                 "\nanalysis, so the two pea pods in the logo represent two chromosomes;" +
                 "\npea beans with ACGT represent alleles of each SNP. ", "About The LOGO"
+                , MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
+        /// <summary>
+        /// Shows the standard input format that every tool reads and writes. No state changes.
+        /// </summary>
+        private void standardInputFormatToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            MessageBox.Show("A text file, one SNP a line, fields separated by tabs:" +
+                "\n\nSNPID\tChr\tPosition\tS1\tS2\tS3" +
+                "\nrs1\t1\t1000\tAA\tAG\tNN" +
+                "\nrs2\t1\t2500\tCC\tCT\tTT" +
+                "\n\nThe first line names the columns: SNPID, Chr, Position," +
+                "\nthen one column a sample. Each genotype is two allele" +
+                "\ncharacters; N (or 0 in number coding) is a missing allele," +
+                "\nand a genotype with a missing allele is missing.", "Standard Input Format"
                 , MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
