@@ -18,15 +18,12 @@ namespace PEAS
         public readonly int[] Homozygotes = new int[2];
         public int Heterozygotes;
         public int Missing;
-        /// <summary>All genotypes of the SNP, the missing ones included.</summary>
-        public int Genotypes;
 
         public AlleleCounts(string[] row)
         {
             for (int i = ToolForm.FirstSample; i < row.Length; i++)
             {
                 string genotype = row[i];
-                Genotypes++;
                 if (genotype.Length != 2)
                     throw new InvalidDataException(row[0] + ": genotype " + genotype + " is not two alleles.");
                 if (genotype.IndexOf('N') >= 0 || genotype.IndexOf('0') >= 0)

@@ -92,7 +92,7 @@ namespace PEAS
             var kept = rows.Skip(1).Where(row =>
             {
                 AlleleCounts snp = new AlleleCounts(row);
-                return (double)snp.Missing / snp.Genotypes <= maxMissing
+                return (double)snp.Missing / (row.Length - FirstSample) <= maxMissing
                     && snp.MinorAlleleFrequency >= minMaf && HardyWeinbergP(snp) >= minHwe;
             }).ToList();
             WriteTable(output, new[] { rows[0] }.Concat(kept));
