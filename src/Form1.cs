@@ -712,7 +712,7 @@ namespace PEAS
             this.openFileDialog1.FileOk += new CancelEventHandler(this.openFileDialog1_FileOk_1);
 
             this.saveFileDialog1.DefaultExt = "txt";
-            this.saveFileDialog1.Filter = "Text File(*.txt)|*.txt|Input File(*.INP)|*.INP|Output File(*.OUT)|*.OUT|All File(*.*)|";
+            this.saveFileDialog1.Filter = "Text File(*.txt)|*.txt|Input File(*.INP)|*.INP|Output File(*.OUT)|*.OUT|All File(*.*)|*.*";
             this.saveFileDialog1.RestoreDirectory = true;
             this.saveFileDialog1.FileOk += new CancelEventHandler(this.saveFileDialog1_FileOk);
 
